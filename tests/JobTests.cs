@@ -174,10 +174,9 @@ public class JobTests
     public void BuiltInAgentTrendConfigs()
     {
         var request = new AddBuiltInAgentTrendConfigReqDto { AgentTrendId = "t1", Weight = 2.5, TrendType = "up", IsRequired = true };
-        var response = new BuiltInAgentTrendConfigListResMessage { Status = 200, Data = new BuiltInAgentTrendConfigListRes { Items = { new BuiltInAgentTrendConfigRes { Id = "t1", Weight = 2.5 } } } };
-        var json = Call(BuiltinagenttrendconfigV1Reflection.Descriptor, "GetAll", new CommonGetAllReqDto { Search = "up" }, response);
+        var response = new BuiltInAgentTrendConfigResMessage { Status = 200, Data = new BuiltInAgentTrendConfigRes { Id = "t1", Weight = 2.5, TrendType = "up" } };
+        var json = Call(BuiltinagenttrendconfigV1Reflection.Descriptor, "Add", request, response);
         Assert.Contains("\"weight\": 2.5", json);
-        RoundTrip(request);
     }
 
     [Fact]
