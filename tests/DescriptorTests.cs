@@ -10,9 +10,9 @@ public class DescriptorTests
     // Every *Reflection holder of the library, found by its static Descriptor, as a caller would reach them.
     public static FileDescriptor[] Holders { get; } = typeof(DatasetV1Reflection).Assembly.GetTypes()
         .Where(type => type.Name.EndsWith("Reflection"))
-        .Select(type => type.GetProperty("Descriptor")?.GetValue(null) as FileDescriptor)
-        .Where(descriptor => descriptor != null)
-        .ToArray()!;
+        .Select(type => type.GetProperty("Descriptor")?.GetValue(null))
+        .OfType<FileDescriptor>()
+        .ToArray();
 
     [Fact]
     public void EveryHolderLoadsAndEveryTypeItNamesHasItsClass()
