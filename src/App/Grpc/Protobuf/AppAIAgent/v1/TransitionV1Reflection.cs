@@ -5,8 +5,7 @@ using pb = global::Google.Protobuf;
 using grpc = global::Grpc.Core;
 using sc = global::System.Collections;
 using scg = global::System.Collections.Generic;
-using gpr = Google.Protobuf.Reflection;
-using lang = global::System.Enum;
+using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.AppAIAgent.v1 {
   /// <summary>Holder for reflection information generated from api/appaiagent/v1/transition-v1.proto</summary>
@@ -14,10 +13,10 @@ namespace App.Grpc.Protobuf.AppAIAgent.v1 {
 
     #region Descriptor
     /// <summary>File descriptor for api/appaiagent/v1/transition-v1.proto</summary>
-    public static gpr::FileDescriptor Descriptor {
+    public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
-    private static gpr::FileDescriptor descriptor;
+    private static pbr::FileDescriptor descriptor;
 
     static TransitionV1Reflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
@@ -53,9 +52,9 @@ namespace App.Grpc.Protobuf.AppAIAgent.v1 {
           "YnVmLkFwcEFJQWdlbnQudjHKAh9BcHBcR3JwY1xQcm90b2J1ZlxBcHBBSUFn" +
           "ZW50XHYx4gIrQXBwXEdycGNcUHJvdG9idWZcQXBwQUlBZ2VudFx2MVxHUEJN" +
           "ZXRhZGF0YWIGcHJvdG8z");
-      descriptor = gpr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new gpr::FileDescriptor[] { global::App.Grpc.Protobuf.AppAIAgent.v1.DTO.TransitionV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
-          new gpr::GeneratedClrTypeInfo(null, null, null));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.AppAIAgent.v1.DTO.TransitionV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion
   }
