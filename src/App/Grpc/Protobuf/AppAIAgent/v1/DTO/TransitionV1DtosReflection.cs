@@ -10,7 +10,7 @@ namespace App.Grpc.Protobuf.AppAIAgent.v1.DTO {
       private static pbr::FileDescriptor descriptor;
       public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
       static TransitionV1DtosReflection() {
-          byte[] s = global::System.Convert.FromBase64String(
+          byte[] descriptorData = global::System.Convert.FromBase64String(
             "CiphcGkvYXBwYWlhZ2VudC92MS90cmFuc2l0aW9uLXYxLWR0b3MucHJvdG8S" +
             "FWFwaS5hcHBhaWFnZW50LnYxLmR0bxoeZ29vZ2xlL3Byb3RvYnVmL3dyYXBw" +
             "ZXJzLnByb3RvGh9hcGkvY29tbW9uL3YxL2NvbW1vbi1kdG9zLnByb3RvGh9n" +
@@ -72,7 +72,7 @@ namespace App.Grpc.Protobuf.AppAIAgent.v1.DTO {
             "Z2VudC52MS5EVE/KAiNBcHBcR3JwY1xQcm90b2J1ZlxBcHBBSUFnZW50XHYx" +
             "XERUT+ICK0FwcFxHcnBjXFByb3RvYnVmXEFwcEFJQWdlbnRcdjFcR1BCTWV0" +
             "YWRhdGFiBnByb3RvMw==");
-          descriptor = pbr::FileDescriptor.FromGeneratedCode(s,
+          descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
               new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
               new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.AppAIAgent.v1.DTO.AddTransitionReqDto), global::App.Grpc.Protobuf.AppAIAgent.v1.DTO.AddTransitionReqDto.Parser, new[]{ "FromStateId", "ToStateId", "ConditionExpression", "ActionId", "DatasetId", "FailToStateId", "FailActionId", "CustomFields" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
