@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.AppAIAgent.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/appai/agent/v1/dataset-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/appaiagent/v1/dataset-v1-dtos.proto</summary>
   public static partial class DatasetV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/appai/agent/v1/dataset-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/appaiagent/v1/dataset-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

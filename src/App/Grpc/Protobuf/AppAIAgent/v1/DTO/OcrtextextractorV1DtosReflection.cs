@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = System.Collections.Generic;
 namespace App.Grpc.Protobuf.AppAIAgent.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/appaiagent/v1/ocr-textextractor-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/appaiagent/v1/ocrtextextractor-v1-dtos.proto</summary>
   public static class OcrtextextractorV1DtosReflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
