@@ -1,9 +1,4 @@
 using Google.Protobuf.Reflection;
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.IO;
-using System.IO.Compression;
-using System.Linq;
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
